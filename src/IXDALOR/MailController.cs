@@ -133,7 +133,7 @@ namespace IXDALOR
                 client.Credentials =
                     new System.Net.NetworkCredential("reports@mailer.example", "PASSWORD_PLACEHOLDER");
                 client.Port = 587;
-                client.Host = "smtp.gmail.com";
+                client.Host = Properties.Settings.Default.SmtpHost;
                 client.EnableSsl = true;
                 client.SendCompleted += new SendCompletedEventHandler(client_SendCompleted);
                 Object userState = msg;

@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using OPCTrendControl;
+using OPCMonitoring;
 
 namespace IXDALOR
 {
@@ -133,9 +134,9 @@ namespace IXDALOR
         /// </summary>
         private void AddToLog(string message)
         {
-            if (logViewer.txtLog.InvokeRequired)
+            if (logViewer.TextField.InvokeRequired)
             {
-                logViewer.txtLog.Invoke(new ChangeLogDelegate(ChangeLog), new object[] {
+                logViewer.TextField.Invoke(new ChangeLogDelegate(ChangeLog), new object[] {
                     message
                 });
             }
@@ -147,7 +148,7 @@ namespace IXDALOR
 
         private void ChangeLog(string message)
         {
-            logViewer.txtLog.Text += message + Environment.NewLine;
+            logViewer.TextField.Text += message + Environment.NewLine;
         }
 
         private void btnViewLog_Click(object sender, EventArgs e)
