@@ -1,4 +1,5 @@
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using OPCTrendControl;
 using Xunit;
@@ -28,12 +29,18 @@ namespace IXDALOR.Tests
         }
 
         [Fact]
-        public void ExitClosesTheMainWindow()
+        public void ExitEndsTheProgramsMessageLoop()
         {
-            MainForm form = new MainForm();
-            form.Show();
-            Helpers.Field<ToolStripButton>(form, "exitButton").PerformClick();
-            Assert.True(Helpers.WaitFor(() => !form.Visible, 5));
+            // As Program runs it, on a thread of its own: Application.Exit ends that thread's loops.
+            Thread program = new Thread(() =>
+            {
+                MainForm form = new MainForm();
+                form.Shown += delegate { Helpers.Field<ToolStripButton>(form, "exitButton").PerformClick(); };
+                Application.Run(form);
+            });
+            program.IsBackground = true;
+            program.Start();
+            Assert.True(program.Join(10000));
         }
     }
 }

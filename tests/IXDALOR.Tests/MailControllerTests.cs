@@ -1,0 +1,71 @@
+using System;
+using System.Collections.Generic;
+using System.Configuration;
+using System.Diagnostics;
+using System.IO;
+using System.IO.Compression;
+using System.Linq;
+using System.Text.RegularExpressions;
+using Xunit;
+
+namespace IXDALOR.Tests
+{
+    public class MailControllerTests
+    {
+        /// <summary>
+        /// The base64 body of the message's Values.zip attachment, gunzipped.
+        /// </summary>
+        static string Attachment(string message)
+        {
+            Match body = Regex.Match(message, "Values\\.zip[^\\n]*\\n(?:[^\\r\\n]+\\r?\\n)*\\r?\\n([A-Za-z0-9+/=\\r\\n]+)");
+            byte[] zipped = Convert.FromBase64String(Regex.Replace(body.Groups[1].Value, "\\s", ""));
+            using (StreamReader reader = new StreamReader(new GZipStream(new MemoryStream(zipped), CompressionMode.Decompress)))
+                return reader.ReadToEnd();
+        }
+
+        [Fact]
+        public void SendMailMailsTheSpreadsheetToEveryActiveRecipient()
+        {
+            string root = AppDomain.CurrentDomain.BaseDirectory;
+            while (!File.Exists(Path.Combine(root, "stubs", "smtp_server.py")))
+                root = Path.GetDirectoryName(root);
+            string maildir = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
+            Process server = Process.Start(new ProcessStartInfo("/usr/bin/python3", "\"" + Path.Combine(root, "stubs", "smtp_server.py") + "\" \"" + maildir + "\"")
+            {
+                UseShellExecute = false,
+                RedirectStandardOutput = true
+            });
+            // The SmtpHost setting points the mails at the stand-in on this machine.
+            ApplicationSettingsBase settings = (ApplicationSettingsBase)typeof(MailController).Assembly
+                .GetType("IXDALOR.Properties.Settings").GetProperty("Default").GetValue(null);
+            settings["SmtpHost"] = "localhost";
+            try
+            {
+                Assert.StartsWith("Listening", server.StandardOutput.ReadLine());
+                Helpers.WriteMails("one@mailer.example", "True", "off@mailer.example", "False", "two@mailer.example", "True");
+
+                int sent = MailController.SendMail(new List<ExcelRow> {
+                    new ExcelRow { Counter = "Processor time", Machine = "XP", Value = "12" },
+                    new ExcelRow { Counter = "Free memory", Machine = "Server2003", Value = "345" } });
+
+                Assert.Equal(2, sent);
+                string received = Path.Combine(maildir, "new");
+                Assert.True(Helpers.WaitFor(() => Directory.Exists(received) && Directory.GetFiles(received).Length == 2, 30));
+                string[] messages = Directory.GetFiles(received).Select(File.ReadAllText).ToArray();
+                Assert.Equal(new[] { "one@mailer.example", "two@mailer.example" },
+                    messages.Select(m => Regex.Match(m, "^To: <?([^>\\r\\n]+)", RegexOptions.Multiline).Groups[1].Value).OrderBy(to => to));
+                foreach (string message in messages)
+                {
+                    Assert.Contains("Subject: Performance counter values on ", message);
+                    Assert.Contains("<Row><Cell><Data ss:Type=\"String\">Processor time</Data></Cell><Cell><Data ss:Type=\"String\">XP</Data></Cell><Cell><Data ss:Type=\"String\">12</Data></Cell></Row>"
+                                    + "<Row><Cell><Data ss:Type=\"String\">Free memory</Data></Cell><Cell><Data ss:Type=\"String\">Server2003</Data></Cell><Cell><Data ss:Type=\"String\">345</Data></Cell></Row>",
+                                    Attachment(message));
+                }
+            }
+            finally
+            {
+                server.Kill();
+            }
+        }
+    }
+}
