@@ -23,7 +23,7 @@ namespace IXDALOR.Tests
         /// <summary>
         /// Writes Mails.xml with one mail per (address, active) pair.
         /// </summary>
-        public static void WriteMails(params object[] pairs)
+        public static void WriteMails(params string[] pairs)
         {
             string xml = "<mails>";
             for (int i = 0; i < pairs.Length; i += 2)
