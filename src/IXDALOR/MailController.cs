@@ -77,13 +77,14 @@ namespace IXDALOR
             int retCode = 0;
             StreamReader sr = File.OpenText(Application.StartupPath + "\\ExcelSpreadsheet.txt");
             string txtXml = sr.ReadToEnd();
+            sr.Close();
             string rowsData = string.Empty;
             foreach (ExcelRow er in rows)
             {
                 rowsData += "<Row>";
-                rowsData += "<Cell><Data ss:Type=\"String\">" + er.Counter + "</Data></Cell>";
-                rowsData += "<Cell><Data ss:Type=\"String\">" + er.Machine + "</Data></Cell>";
-                rowsData += "<Cell><Data ss:Type=\"String\">" + er.Value + "</Data></Cell>";
+                rowsData += "<Cell><Data ss:Type=\"String\">" + System.Security.SecurityElement.Escape(er.Counter) + "</Data></Cell>";
+                rowsData += "<Cell><Data ss:Type=\"String\">" + System.Security.SecurityElement.Escape(er.Machine) + "</Data></Cell>";
+                rowsData += "<Cell><Data ss:Type=\"String\">" + System.Security.SecurityElement.Escape(er.Value) + "</Data></Cell>";
                 rowsData += "</Row>";
             }
             // The template file must contain this marker. Each row becomes three string cells in
@@ -91,7 +92,7 @@ namespace IXDALOR
             string newTxtXml = txtXml.Replace("<TOBEREPLACEDBYTHECODE>", rowsData);
 
             //convert string to MemoryStream 
-            MemoryStream strmStringToCompress = new MemoryStream(Encoding.ASCII.GetBytes(newTxtXml));
+            MemoryStream strmStringToCompress = new MemoryStream(Encoding.UTF8.GetBytes(newTxtXml));
             strmStringToCompress.Position = 0;
 
             //create a memorystream for target (a compressed file) 
@@ -100,7 +101,6 @@ namespace IXDALOR
 
             //write from source to zipped target 
             gStreamForCompression.Write(strmStringToCompress.ToArray(), 0, (System.Int32)strmStringToCompress.ToArray().Length);
-            strmCompressedDataStream.Position = 0;
 
             //close objects 
             gStreamForCompression.Close();
@@ -116,9 +116,18 @@ namespace IXDALOR
             {
                 if (!((bool)dr[1]))
                     continue;
-                retCode++;
                 MailMessage msg = new MailMessage();
-                msg.To.Add(dr[0].ToString());
+                try
+                {
+                    msg.To.Add(dr[0].ToString());
+                }
+                catch (Exception ex) when (ex is FormatException || ex is ArgumentException)
+                {
+                    // A mistyped or empty address is reported, and the next recipients still get the mail.
+                    MessageBox.Show(ex.Message, "Send Mail Error");
+                    continue;
+                }
+                retCode++;
                 msg.From = new MailAddress("reports@mailer.example", "Report Sender", System.Text.Encoding.UTF8);
                 msg.Subject = "Performance counter values on " + System.DateTime.Now.ToString();
                 msg.SubjectEncoding = System.Text.Encoding.UTF8;
@@ -131,7 +140,7 @@ namespace IXDALOR
                 msg.Attachments.Add(new Attachment(new MemoryStream(compressedData), "Values.zip"));
                 SmtpClient client = new SmtpClient();
                 client.Credentials =
-                    new System.Net.NetworkCredential("reports@mailer.example", "PASSWORD_PLACEHOLDER");
+                    new System.Net.NetworkCredential("reports@mailer.example", Properties.Settings.Default.SmtpPassword);
                 client.Port = 587;
                 client.Host = Properties.Settings.Default.SmtpHost;
                 client.EnableSsl = true;
@@ -153,6 +162,9 @@ namespace IXDALOR
 
         static void client_SendCompleted(object sender, AsyncCompletedEventArgs e)
         {
+            // The send is over: the message, with its attachment stream, and the client are released.
+            ((MailMessage)e.UserState).Dispose();
+            ((SmtpClient)sender).Dispose();
         }
     }
 

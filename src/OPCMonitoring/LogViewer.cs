@@ -61,8 +61,10 @@ namespace OPCMonitoring
 
         private void LogViewer_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // Cancelling the close and hiding keeps this instance and its TextField text alive so
-            // it can be shown again.
+            // Cancelling the user's close and hiding keeps this instance and its TextField text alive
+            // so it can be shown again; an application exit or a Windows shutdown still closes it.
+            if (e.CloseReason != CloseReason.UserClosing)
+                return;
             e.Cancel=true;
             this.Hide();
         }

@@ -83,25 +83,24 @@ namespace OPCMonitoring
             int c = 0;
             StreamReader sr = File.OpenText(Application.StartupPath + "\\ExcelSpreadsheet.txt");
             string tmp = sr.ReadToEnd();
+            sr.Close();
             string tmp2=string.Empty;
             foreach (ExcelRow item in rows)
             {
                 tmp2 += "<Row>";
-                tmp2 += "<Cell><Data ss:Type=\"String\">" + item.Counter + "</Data></Cell>";
-                tmp2 += "<Cell><Data ss:Type=\"String\">" + item.Machine + "</Data></Cell>";
-                tmp2 += "<Cell><Data ss:Type=\"String\">" + item.Value + "</Data></Cell>";
+                tmp2 += "<Cell><Data ss:Type=\"String\">" + System.Security.SecurityElement.Escape(item.Counter) + "</Data></Cell>";
+                tmp2 += "<Cell><Data ss:Type=\"String\">" + System.Security.SecurityElement.Escape(item.Machine) + "</Data></Cell>";
+                tmp2 += "<Cell><Data ss:Type=\"String\">" + System.Security.SecurityElement.Escape(item.Value) + "</Data></Cell>";
                 tmp2 += "</Row>";
             }
             string con = tmp.Replace("<TOBEREPLACEDBYTHECODE>", tmp2);
-            // ASCII encoding turns any non-ASCII character in the rows into '?'.
-            MemoryStream ms = new MemoryStream(Encoding.ASCII.GetBytes(con));
+            MemoryStream ms = new MemoryStream(Encoding.UTF8.GetBytes(con));
             ms.Position = 0;
 
             MemoryStream ms2 = new MemoryStream();
             System.IO.Compression.GZipStream z = new System.IO.Compression.GZipStream(ms2, System.IO.Compression.CompressionMode.Compress);
 
             z.Write(ms.ToArray(), 0, ms.ToArray().Length);
-            ms2.Position = 0;
 
             // Closing the GZipStream writes the final block and footer, so it must come before ms2
             // is read.
@@ -116,7 +115,16 @@ namespace OPCMonitoring
                 if ((bool)dr[1] == false) continue;
                 c++;
                 MailMessage mail = new MailMessage();
-                mail.To.Add(dr[0].ToString());
+                try
+                {
+                    mail.To.Add(dr[0].ToString());
+                }
+                catch (Exception ex) when (ex is FormatException || ex is ArgumentException)
+                {
+                    // A mistyped or empty address is reported, and the next recipients still get the mail.
+                    MessageBox.Show(ex.Message, "Send Mail Error");
+                    continue;
+                }
                 mail.From = new MailAddress("counter.monitor@mail.example", "Counter Monitor", System.Text.Encoding.UTF8);
                 mail.Subject = "Performance counter values on " + DateTime.Now.ToString();
                 mail.SubjectEncoding = System.Text.Encoding.UTF8;
@@ -135,7 +143,7 @@ namespace OPCMonitoring
 
                 client.UseDefaultCredentials = false;
                 client.DeliveryMethod = SmtpDeliveryMethod.Network;
-                client.Credentials = new NetworkCredential("counter.monitor@mail.example", "<smtp-password>");
+                client.Credentials = new NetworkCredential("counter.monitor@mail.example", IXDALOR.Properties.Settings.Default.SmtpPassword);
                 client.Port = 587;
                 client.EnableSsl = true;
                 object userState = mail;
@@ -150,6 +158,8 @@ namespace OPCMonitoring
                     // Other exceptions leave the loop.
                     MessageBox.Show(ex.Message, "Send Mail Error");
                 }
+                mail.Dispose();
+                client.Dispose();
 
               
             }

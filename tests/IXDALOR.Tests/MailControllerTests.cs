@@ -6,6 +6,7 @@ using System.IO;
 using System.IO.Compression;
 using System.Linq;
 using System.Text.RegularExpressions;
+using System.Windows.Forms;
 using Xunit;
 
 namespace IXDALOR.Tests
@@ -42,13 +43,32 @@ namespace IXDALOR.Tests
             try
             {
                 Assert.StartsWith("Listening", server.StandardOutput.ReadLine());
-                Helpers.WriteMails("one@mailer.example", "True", "off@mailer.example", "False", "two@mailer.example", "True");
-
-                int sent = MailController.SendMail(new List<ExcelRow> {
+                Helpers.WriteMails("one@mailer.example", "True", "off@mailer.example", "False", "not an address", "True", "two@mailer.example", "True");
+                // A batch large enough that its compressed bytes leave the gzip stream before it closes.
+                List<ExcelRow> rows = new List<ExcelRow> {
                     new ExcelRow { Counter = "Processor time", Machine = "XP", Value = "12" },
-                    new ExcelRow { Counter = "Free memory", Machine = "Server2003", Value = "345" } });
+                    new ExcelRow { Counter = "Free memory", Machine = "Server2003", Value = "345" },
+                    new ExcelRow { Counter = "Prozessorzeit für Kern 0", Machine = "XP", Value = "7" } };
+                for (int i = 0; i < 25; i++)
+                    rows.Add(new ExcelRow { Counter = string.Concat(Enumerable.Range(0, 250).Select(g => Guid.NewGuid().ToString("N"))), Machine = "XP", Value = i.ToString() });
+                List<string> errors = new List<string>();
+                Timer closeErrors = new Timer { Interval = 100 };
+                closeErrors.Tick += delegate
+                {
+                    foreach (Form box in Application.OpenForms.OfType<Form>().Where(f => f.Text == "Send Mail Error").ToArray())
+                    {
+                        errors.Add(box.Text);
+                        box.Close();
+                    }
+                };
+                closeErrors.Start();
 
+                int sent = MailController.SendMail(rows);
+                closeErrors.Dispose();
+
+                // The mistyped address gets no send and its error is shown; the recipients after it still get the mail.
                 Assert.Equal(2, sent);
+                Assert.Single(errors);
                 string received = Path.Combine(maildir, "new");
                 Assert.True(Helpers.WaitFor(() => Directory.Exists(received) && Directory.GetFiles(received).Length == 2, 30));
                 string[] messages = Directory.GetFiles(received).Select(File.ReadAllText).ToArray();
@@ -56,10 +76,13 @@ namespace IXDALOR.Tests
                     messages.Select(m => Regex.Match(m, "^To: <?([^>\\r\\n]+)", RegexOptions.Multiline).Groups[1].Value).OrderBy(to => to));
                 foreach (string message in messages)
                 {
+                    string sheet = Attachment(message);
                     Assert.Contains("Subject: Performance counter values on ", message);
                     Assert.Contains("<Row><Cell><Data ss:Type=\"String\">Processor time</Data></Cell><Cell><Data ss:Type=\"String\">XP</Data></Cell><Cell><Data ss:Type=\"String\">12</Data></Cell></Row>"
                                     + "<Row><Cell><Data ss:Type=\"String\">Free memory</Data></Cell><Cell><Data ss:Type=\"String\">Server2003</Data></Cell><Cell><Data ss:Type=\"String\">345</Data></Cell></Row>",
-                                    Attachment(message));
+                                    sheet);
+                    Assert.Contains("<Cell><Data ss:Type=\"String\">Prozessorzeit für Kern 0</Data></Cell>", sheet);
+                    Assert.All(rows, row => Assert.Contains(row.Counter, sheet));
                 }
             }
             finally

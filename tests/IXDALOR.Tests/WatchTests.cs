@@ -65,8 +65,6 @@ namespace IXDALOR.Tests
                 viewLog.PerformClick();
                 Assert.True(logViewer.Visible);
                 Assert.Equal("an alarm" + Environment.NewLine, logViewer.TextField.Text);
-                // Left open, the hidden window would cancel Application.Exit in a later test.
-                logViewer.Dispose();
             }
         }
     }
