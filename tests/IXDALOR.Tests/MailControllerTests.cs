@@ -44,20 +44,20 @@ namespace IXDALOR.Tests
             {
                 Assert.StartsWith("Listening", server.StandardOutput.ReadLine());
                 Helpers.WriteMails("one@mailer.example", "True", "off@mailer.example", "False", "not an address", "True", "two@mailer.example", "True");
-                // A batch large enough that its compressed bytes leave the gzip stream before it closes.
                 List<ExcelRow> rows = new List<ExcelRow> {
                     new ExcelRow { Counter = "Processor time", Machine = "XP", Value = "12" },
                     new ExcelRow { Counter = "Free memory", Machine = "Server2003", Value = "345" },
                     new ExcelRow { Counter = "Prozessorzeit für Kern 0", Machine = "XP", Value = "7" } };
+                // Enough rows that the compressed bytes leave the gzip stream before it closes.
                 for (int i = 0; i < 25; i++)
                     rows.Add(new ExcelRow { Counter = string.Concat(Enumerable.Range(0, 250).Select(g => Guid.NewGuid().ToString("N"))), Machine = "XP", Value = i.ToString() });
-                List<string> errors = new List<string>();
+                int errors = 0;
                 Timer closeErrors = new Timer { Interval = 100 };
                 closeErrors.Tick += delegate
                 {
                     foreach (Form box in Application.OpenForms.OfType<Form>().Where(f => f.Text == "Send Mail Error").ToArray())
                     {
-                        errors.Add(box.Text);
+                        errors++;
                         box.Close();
                     }
                 };
@@ -68,7 +68,7 @@ namespace IXDALOR.Tests
 
                 // The mistyped address gets no send and its error is shown; the recipients after it still get the mail.
                 Assert.Equal(2, sent);
-                Assert.Single(errors);
+                Assert.Equal(1, errors);
                 string received = Path.Combine(maildir, "new");
                 Assert.True(Helpers.WaitFor(() => Directory.Exists(received) && Directory.GetFiles(received).Length == 2, 30));
                 string[] messages = Directory.GetFiles(received).Select(File.ReadAllText).ToArray();
