@@ -790,7 +790,7 @@ namespace IXDALOR
             this.btnEmails.Name = "btnEmails";
             this.btnEmails.Size = new System.Drawing.Size(106, 22);
             this.btnEmails.Text = "Configure Emails";
-            this.btnEmails.Click += new System.EventHandler(this.toolStripButton1_Click);
+            this.btnEmails.Click += new System.EventHandler(this.btnEmails_Click);
             // 
             // btnAlarms
             // 

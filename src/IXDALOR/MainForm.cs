@@ -20,7 +20,7 @@ namespace IXDALOR
             Application.Exit();
         }
 
-        private void toolStripButton1_Click(object sender, EventArgs e)
+        private void btnEmails_Click(object sender, EventArgs e)
         {
             MailEditor mailDialog = new MailEditor();
             mailDialog.ShowDialog();
