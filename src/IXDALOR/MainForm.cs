@@ -134,9 +134,9 @@ namespace IXDALOR
         /// </summary>
         private void AddToLog(string message)
         {
-            if (logViewer.TextField.InvokeRequired)
+            if (logViewer.txtLog.InvokeRequired)
             {
-                logViewer.TextField.Invoke(new ChangeLogDelegate(ChangeLog), new object[] {
+                logViewer.txtLog.Invoke(new ChangeLogDelegate(ChangeLog), new object[] {
                     message
                 });
             }
@@ -148,7 +148,7 @@ namespace IXDALOR
 
         private void ChangeLog(string message)
         {
-            logViewer.TextField.Text += message + Environment.NewLine;
+            logViewer.txtLog.Text += message + Environment.NewLine;
         }
 
         private void btnViewLog_Click(object sender, EventArgs e)

@@ -29,7 +29,7 @@ namespace IXDALOR.Tests
                     form.alarms.Add(new Alarm { Pen = "networkXP.Pen4", Option = "=", Value = 7, Description = "not equal" });
                     foreach (Alarm alarm in form.alarms)
                         form.opcControlsData1.AddTag(alarm.Pen);
-                    TextBox log = Helpers.Field<LogViewer>(form, "logViewer").TextField;
+                    TextBox log = Helpers.Field<LogViewer>(form, "logViewer").txtLog;
 
                     Assert.True(Helpers.WaitFor(() => log.Text != "", 5));
                     string[] lines = log.Text.Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries);
@@ -64,7 +64,7 @@ namespace IXDALOR.Tests
                 Assert.False(logViewer.IsDisposed);
                 viewLog.PerformClick();
                 Assert.True(logViewer.Visible);
-                Assert.Equal("an alarm" + Environment.NewLine, logViewer.TextField.Text);
+                Assert.Equal("an alarm" + Environment.NewLine, logViewer.txtLog.Text);
             }
         }
     }
