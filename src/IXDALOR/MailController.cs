@@ -100,7 +100,7 @@ namespace IXDALOR
             GZipStream gStreamForCompression = new GZipStream(strmCompressedDataStream, CompressionMode.Compress);
 
             //write from source to zipped target 
-            gStreamForCompression.Write(strmStringToCompress.ToArray(), 0, (System.Int32)strmStringToCompress.ToArray().Length);
+            gStreamForCompression.Write(strmStringToCompress.ToArray(), 0, strmStringToCompress.ToArray().Length);
 
             //close objects 
             gStreamForCompression.Close();
@@ -145,12 +145,11 @@ namespace IXDALOR
                 client.Host = Properties.Settings.Default.SmtpHost;
                 client.EnableSsl = true;
                 client.SendCompleted += new SendCompletedEventHandler(client_SendCompleted);
-                Object userState = msg;
                 try
                 {
                     // SendAsync returns before delivery. The catch covers only errors raised while
-                    // starting the send. Later results go to the empty completion handler.
-                    client.SendAsync(msg, userState);
+                    // starting the send. Later results go to client_SendCompleted.
+                    client.SendAsync(msg, msg);
                 }
                 catch (SmtpException ex)
                 {

@@ -34,28 +34,24 @@ namespace IXDALOR
             List<ClassPen> pensProcessorServer = new List<ClassPen>();
             foreach (ClassPen pen in processorXP1.Pens)
             {
-                ClassPen auxPen = pen;
-                pensProcessorXP.Add(auxPen);
+                pensProcessorXP.Add(pen);
             }
 
             // Both processor charts per machine feed one list, so the editor sees them as one
             // group.
             foreach (ClassPen pen in processorXP2.Pens)
             {
-                ClassPen auxPen = pen;
-                pensProcessorXP.Add(auxPen);
+                pensProcessorXP.Add(pen);
             }
 
             foreach (ClassPen pen in processorServer1.Pens)
             {
-                ClassPen auxPen = pen;
-                pensProcessorServer.Add(auxPen);
+                pensProcessorServer.Add(pen);
             }
 
             foreach (ClassPen pen in processorServer2.Pens)
             {
-                ClassPen auxPen = pen;
-                pensProcessorServer.Add(auxPen);
+                pensProcessorServer.Add(pen);
             }
 
             List<ClassPen> pensMemoryXP = new List<ClassPen>();
@@ -63,14 +59,12 @@ namespace IXDALOR
 
             foreach (ClassPen pen in memoryXP.Pens)
             {
-                ClassPen auxPen = pen;
-                pensMemoryXP.Add(auxPen);
+                pensMemoryXP.Add(pen);
             }
 
             foreach (ClassPen pen in memoryServer.Pens)
             {
-                ClassPen auxPen = pen;
-                pensMemoryServer.Add(auxPen);
+                pensMemoryServer.Add(pen);
             }
 
             List<ClassPen> pensHardDiscXP = new List<ClassPen>();
@@ -78,14 +72,12 @@ namespace IXDALOR
 
             foreach (ClassPen pen in hardDiscXP.Pens)
             {
-                ClassPen auxPen = pen;
-                pensHardDiscXP.Add(auxPen);
+                pensHardDiscXP.Add(pen);
             }
 
             foreach (ClassPen pen in hardDiscServer.Pens)
             {
-                ClassPen auxPen = pen;
-                pensHardDiscServer.Add(auxPen);
+                pensHardDiscServer.Add(pen);
             }
 
             List<ClassPen> pensNetworkXP = new List<ClassPen>();
@@ -93,14 +85,12 @@ namespace IXDALOR
 
             foreach (ClassPen pen in networkXP.Pens)
             {
-                ClassPen auxPen = pen;
-                pensNetworkXP.Add(auxPen);
+                pensNetworkXP.Add(pen);
             }
 
             foreach (ClassPen pen in networkServer.Pens)
             {
-                ClassPen auxPen = pen;
-                pensNetworkServer.Add(auxPen);
+                pensNetworkServer.Add(pen);
             }
 
             AlarmEditor editor = new AlarmEditor(pensProcessorXP,

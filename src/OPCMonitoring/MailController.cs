@@ -146,7 +146,6 @@ namespace OPCMonitoring
                 client.Credentials = new NetworkCredential("counter.monitor@mail.example", IXDALOR.Properties.Settings.Default.SmtpPassword);
                 client.Port = 587;
                 client.EnableSsl = true;
-                object userState = mail;
                 // Send the email.
                 try
                 {
