@@ -48,14 +48,14 @@ namespace OPCMonitoring
         {
             XmlDocument doc = new XmlDocument();
             doc.Load(Application.StartupPath + "\\Mails\\Mails.xml");
-            XmlNode mss = doc.SelectSingleNode("mails");
-            mss.RemoveAll();
-            XmlNode ms;
+            XmlNode root = doc.SelectSingleNode("mails");
+            root.RemoveAll();
+            XmlNode mail;
             XmlNode email;
             XmlNode active;
             foreach (DataRow dr in mails.Rows)
             {
-                ms = doc.CreateElement("mail");
+                mail = doc.CreateElement("mail");
                 email = doc.CreateElement("email");
                 email.InnerText = dr[0].ToString();
                 active = doc.CreateElement("active");
@@ -63,12 +63,12 @@ namespace OPCMonitoring
                 // A null or DBNull Active is written as "False" so GetAll can read the row back as
                 // a bool.
                 if (dr[1] == null || dr[1] == DBNull.Value) active.InnerText = "False";
-                mss.AppendChild(ms);
-                ms.AppendChild(email);
-                ms.AppendChild(active);
-                // AppendChild on a node already under mss moves it, so each row still yields a
+                root.AppendChild(mail);
+                mail.AppendChild(email);
+                mail.AppendChild(active);
+                // AppendChild on a node already under root moves it, so each row still yields a
                 // single mail element.
-                mss.AppendChild(ms);
+                root.AppendChild(mail);
             }
             doc.Save(Application.StartupPath + "\\Mails\\Mails.xml");
 
@@ -80,32 +80,32 @@ namespace OPCMonitoring
         /// </summary>
         public static int SendMail(List<ExcelRow> rows)
         {
-            int c = 0;
+            int retCode = 0;
             StreamReader sr = File.OpenText(Application.StartupPath + "\\ExcelSpreadsheet.txt");
-            string tmp = sr.ReadToEnd();
+            string txtXml = sr.ReadToEnd();
             sr.Close();
-            string tmp2=string.Empty;
+            string rowsData=string.Empty;
             foreach (ExcelRow item in rows)
             {
-                tmp2 += "<Row>";
-                tmp2 += "<Cell><Data ss:Type=\"String\">" + System.Security.SecurityElement.Escape(item.Counter) + "</Data></Cell>";
-                tmp2 += "<Cell><Data ss:Type=\"String\">" + System.Security.SecurityElement.Escape(item.Machine) + "</Data></Cell>";
-                tmp2 += "<Cell><Data ss:Type=\"String\">" + System.Security.SecurityElement.Escape(item.Value) + "</Data></Cell>";
-                tmp2 += "</Row>";
+                rowsData += "<Row>";
+                rowsData += "<Cell><Data ss:Type=\"String\">" + System.Security.SecurityElement.Escape(item.Counter) + "</Data></Cell>";
+                rowsData += "<Cell><Data ss:Type=\"String\">" + System.Security.SecurityElement.Escape(item.Machine) + "</Data></Cell>";
+                rowsData += "<Cell><Data ss:Type=\"String\">" + System.Security.SecurityElement.Escape(item.Value) + "</Data></Cell>";
+                rowsData += "</Row>";
             }
-            string con = tmp.Replace("<TOBEREPLACEDBYTHECODE>", tmp2);
-            MemoryStream ms = new MemoryStream(Encoding.UTF8.GetBytes(con));
-            ms.Position = 0;
+            string newTxtXml = txtXml.Replace("<TOBEREPLACEDBYTHECODE>", rowsData);
+            MemoryStream strmStringToCompress = new MemoryStream(Encoding.UTF8.GetBytes(newTxtXml));
+            strmStringToCompress.Position = 0;
 
-            MemoryStream ms2 = new MemoryStream();
-            System.IO.Compression.GZipStream z = new System.IO.Compression.GZipStream(ms2, System.IO.Compression.CompressionMode.Compress);
+            MemoryStream strmCompressedDataStream = new MemoryStream();
+            System.IO.Compression.GZipStream gStreamForCompression = new System.IO.Compression.GZipStream(strmCompressedDataStream, System.IO.Compression.CompressionMode.Compress);
 
-            z.Write(ms.ToArray(), 0, ms.ToArray().Length);
+            gStreamForCompression.Write(strmStringToCompress.ToArray(), 0, strmStringToCompress.ToArray().Length);
 
-            // Closing the GZipStream writes the final block and footer, so it must come before ms2
-            // is read.
-            z.Close();
-            ms2.Close();
+            // Closing the GZipStream writes the final block and footer, so it must come before
+            // strmCompressedDataStream is read.
+            gStreamForCompression.Close();
+            strmCompressedDataStream.Close();
 
            
 
@@ -113,7 +113,7 @@ namespace OPCMonitoring
             foreach (DataRow dr in mails.Rows)
             {
                 if ((bool)dr[1] == false) continue;
-                c++;
+                retCode++;
                 MailMessage mail = new MailMessage();
                 try
                 {
@@ -135,7 +135,7 @@ namespace OPCMonitoring
 
                 // MemoryStream.ToArray still works after Close. Each mail gets its own stream copy
                 // of the compressed bytes.
-                mail.Attachments.Add(new Attachment(new MemoryStream(ms2.ToArray()), "Values.zip"));
+                mail.Attachments.Add(new Attachment(new MemoryStream(strmCompressedDataStream.ToArray()), "Values.zip"));
 
                 SmtpClient client = new SmtpClient("smtp.gmail.com");
 
@@ -162,7 +162,7 @@ namespace OPCMonitoring
 
               
             }
-            return c;
+            return retCode;
         }
 
         private static void client_SendCompleted(object sender, AsyncCompletedEventArgs e)
